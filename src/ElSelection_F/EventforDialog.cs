@@ -13,8 +13,7 @@ namespace LanbeVel.VALRALIN.ElSelection_F
         {
             
             // Each request runs a fresh ThreeDSB.
-            var s = new ThreeDSB();
-            s.Execute(app);
+            new ThreeDSB().Execute(app);
         }
 
         public string GetName()
